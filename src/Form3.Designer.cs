@@ -69,6 +69,9 @@ namespace Smsproject {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.Runtime.CompilerServices.AccessedThroughProperty("Button6")]
         private System.Windows.Forms.Button _Button6;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        [System.Runtime.CompilerServices.AccessedThroughProperty("DataGridView1")]
+        private System.Windows.Forms.DataGridView _DataGridView1;
         
         public Form3() {
             InitializeComponent();
@@ -111,6 +114,7 @@ namespace Smsproject {
             this.Label5 = new System.Windows.Forms.Label();
             this.Button5 = new System.Windows.Forms.Button();
             this.Button6 = new System.Windows.Forms.Button();
+            this.DataGridView1 = new System.Windows.Forms.DataGridView();
             this.Panel1.SuspendLayout();
             this.Panel3.SuspendLayout();
             this.SuspendLayout();
@@ -277,10 +281,20 @@ namespace Smsproject {
             // 
             // Panel2
             // 
+            this.Panel2.Controls.Add(this.DataGridView1);
             this.Panel2.Location = new System.Drawing.Point(180, 39);
             this.Panel2.Name = "Panel2";
             this.Panel2.Size = new System.Drawing.Size(578, 99);
             this.Panel2.TabIndex = 0;
+            // 
+            // DataGridView1
+            // 
+            this.DataGridView1.AllowUserToAddRows = false;
+            this.DataGridView1.DataSource = Shop.Stock;
+            this.DataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.DataGridView1.Name = "DataGridView1";
+            this.DataGridView1.ReadOnly = true;
+            this.DataGridView1.TabIndex = 0;
             // 
             // Label3
             // 
@@ -502,7 +516,14 @@ namespace Smsproject {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
+                System.EventHandler value_event = new System.EventHandler(this.Button3_Click);
+                if ((this._Button3 != null)) {
+                    this._Button3.Click -= value_event;
+                }
                 this._Button3 = value;
+                if ((this._Button3 != null)) {
+                    this._Button3.Click += value_event;
+                }
             }
         }
         internal virtual System.Windows.Forms.Button Button2 {
@@ -511,7 +532,14 @@ namespace Smsproject {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
+                System.EventHandler value_event = new System.EventHandler(this.Button2_Click);
+                if ((this._Button2 != null)) {
+                    this._Button2.Click -= value_event;
+                }
                 this._Button2 = value;
+                if ((this._Button2 != null)) {
+                    this._Button2.Click += value_event;
+                }
             }
         }
         internal virtual System.Windows.Forms.Button Button1 {
@@ -554,11 +582,63 @@ namespace Smsproject {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
+                System.EventHandler value_event = new System.EventHandler(this.Button6_Click);
+                if ((this._Button6 != null)) {
+                    this._Button6.Click -= value_event;
+                }
                 this._Button6 = value;
+                if ((this._Button6 != null)) {
+                    this._Button6.Click += value_event;
+                }
+            }
+        }
+        internal virtual System.Windows.Forms.DataGridView DataGridView1 {
+            get {
+                return this._DataGridView1;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set {
+                this._DataGridView1 = value;
             }
         }
         
         private void Button1_Click(object sender, System.EventArgs e) {
+            if ((Microsoft.VisualBasic.Information.IsNumeric(this.TextBox3.Text) && Microsoft.VisualBasic.Information.IsNumeric(this.TextBox4.Text) && Shop.Stock.Rows.Find(this.TextBox1.Text) == null)) {
+                Shop.Stock.Rows.Add(this.TextBox1.Text, this.TextBox2.Text, Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.TextBox3.Text), Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.TextBox4.Text));
+                Shop.Save();
+            }
+            else {
+                Microsoft.VisualBasic.Interaction.MsgBox("Inncorect");
+            }
+        }
+        
+        private void Button2_Click(object sender, System.EventArgs e) {
+            System.Data.DataRow iteam = Shop.Stock.Rows.Find(this.TextBox1.Text);
+            if ((Microsoft.VisualBasic.Information.IsNumeric(this.TextBox3.Text) && Microsoft.VisualBasic.Information.IsNumeric(this.TextBox4.Text) && iteam != null)) {
+                iteam["Iteam Name"] = this.TextBox2.Text;
+                iteam["Quantity"] = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.TextBox3.Text);
+                iteam["Price"] = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.TextBox4.Text);
+                Shop.Save();
+            }
+            else {
+                Microsoft.VisualBasic.Interaction.MsgBox("Inncorect");
+            }
+        }
+        
+        private void Button3_Click(object sender, System.EventArgs e) {
+            System.Data.DataRow iteam = Shop.Stock.Rows.Find(this.TextBox1.Text);
+            if ((iteam != null)) {
+                Shop.Stock.Rows.Remove(iteam);
+                Shop.Save();
+            }
+            else {
+                Microsoft.VisualBasic.Interaction.MsgBox("Inncorect");
+            }
+        }
+        
+        private void Button6_Click(object sender, System.EventArgs e) {
+            Shop.Orders.Rows.Add(this.TextBox1.Text, this.TextBox2.Text, this.TextBox3.Text, this.TextBox4.Text);
+            Shop.Save();
         }
     }
 }

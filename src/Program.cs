@@ -6,6 +6,7 @@ namespace Smsproject
     {
         private static void Main()
         {
+            Shop.Load();
             Application.Run(new Form2());
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,6 +14,13 @@ namespace Smsproject.Tests
     // Base of the tests: drives the program's own screens and closes what they leave open.
     public abstract class Screens : IDisposable
     {
+        // Each test starts from an empty store.
+        protected Screens()
+        {
+            File.Delete(Shop.FileName);
+            Shop.Load();
+        }
+
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
