@@ -507,7 +507,14 @@ namespace Smsproject {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
+                System.EventHandler value_event = new System.EventHandler(this.Button4_Click);
+                if ((this._Button4 != null)) {
+                    this._Button4.Click -= value_event;
+                }
                 this._Button4 = value;
+                if ((this._Button4 != null)) {
+                    this._Button4.Click += value_event;
+                }
             }
         }
         internal virtual System.Windows.Forms.Button Button3 {
@@ -634,6 +641,10 @@ namespace Smsproject {
             else {
                 Microsoft.VisualBasic.Interaction.MsgBox("Inncorect");
             }
+        }
+        
+        private void Button4_Click(object sender, System.EventArgs e) {
+            new Form4().Show();
         }
         
         private void Button6_Click(object sender, System.EventArgs e) {

@@ -1,7 +1,10 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 
@@ -10,8 +13,13 @@ namespace Smsproject
     [DesignerGenerated()]
     public class Form4 : Form
     {
+        // The bill's lines, shown in the Item List.
+        private readonly DataTable Bill = new DataTable("Bill");
+
         public Form4()
         {
+            Shop.AddIteamColumns(Bill, typeof(double));
+            Bill.Columns.Add("Amount", typeof(double), "Quantity * Price");
             InitializeComponent();
         }
 
@@ -69,6 +77,8 @@ namespace Smsproject
             TextBox10 = new System.Windows.Forms.TextBox();
             Button2 = new System.Windows.Forms.Button();
             Button4 = new System.Windows.Forms.Button();
+            DataGridView1 = new System.Windows.Forms.DataGridView();
+            PrintDocument1 = new System.Drawing.Printing.PrintDocument();
             Panel1.SuspendLayout();
             Panel3.SuspendLayout();
             SuspendLayout();
@@ -313,10 +323,20 @@ namespace Smsproject
             // 
             // Panel2
             // 
+            Panel2.Controls.Add(DataGridView1);
             Panel2.Location = new Point(282, 251);
             Panel2.Name = "Panel2";
             Panel2.Size = new Size(506, 141);
             Panel2.TabIndex = 20;
+            // 
+            // DataGridView1
+            // 
+            DataGridView1.AllowUserToAddRows = false;
+            DataGridView1.DataSource = Bill;
+            DataGridView1.Dock = DockStyle.Fill;
+            DataGridView1.Name = "DataGridView1";
+            DataGridView1.ReadOnly = true;
+            DataGridView1.TabIndex = 0;
             // 
             // Label12
             // 
@@ -928,7 +948,17 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler obj = Button1_Click;
+                if (_Button1 != null)
+                {
+                    _Button1.Click -= obj;
+                }
+
                 _Button1 = value;
+                if (_Button1 != null)
+                {
+                    _Button1.Click += obj;
+                }
             }
         }
 
@@ -946,7 +976,17 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler obj = Button3_Click;
+                if (_Button3 != null)
+                {
+                    _Button3.Click -= obj;
+                }
+
                 _Button3 = value;
+                if (_Button3 != null)
+                {
+                    _Button3.Click += obj;
+                }
             }
         }
 
@@ -982,7 +1022,17 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler obj = Button2_Click;
+                if (_Button2 != null)
+                {
+                    _Button2.Click -= obj;
+                }
+
                 _Button2 = value;
+                if (_Button2 != null)
+                {
+                    _Button2.Click += obj;
+                }
             }
         }
 
@@ -1000,7 +1050,17 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler obj = Button4_Click;
+                if (_Button4 != null)
+                {
+                    _Button4.Click -= obj;
+                }
+
                 _Button4 = value;
+                if (_Button4 != null)
+                {
+                    _Button4.Click += obj;
+                }
             }
         }
 
@@ -1043,9 +1103,125 @@ namespace Smsproject
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [AccessedThroughProperty("Label16")]
         private Label _Label16;
+        internal virtual DataGridView DataGridView1
+        {
+            get
+            {
+                return _DataGridView1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _DataGridView1 = value;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [AccessedThroughProperty("DataGridView1")]
+        private DataGridView _DataGridView1;
+
+        internal virtual PrintDocument PrintDocument1
+        {
+            get
+            {
+                return _PrintDocument1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                PrintPageEventHandler obj = PrintDocument1_PrintPage;
+                if (_PrintDocument1 != null)
+                {
+                    _PrintDocument1.PrintPage -= obj;
+                }
+
+                _PrintDocument1 = value;
+                if (_PrintDocument1 != null)
+                {
+                    _PrintDocument1.PrintPage += obj;
+                }
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [AccessedThroughProperty("PrintDocument1")]
+        private PrintDocument _PrintDocument1;
         private System.ComponentModel.IContainer components;
         private void Label3_Click(object sender, EventArgs e)
         {
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            DataRow iteam = Shop.Stock.Rows.Find(TextBox9.Text);
+            if (iteam != null && Information.IsNumeric(TextBox11.Text))
+            {
+                Bill.Rows.Add(iteam["Iteam Number"], iteam["Iteam Name"], Conversions.ToDouble(TextBox11.Text), iteam["Price"]);
+                ShowTotal();
+            }
+            else
+            {
+                Interaction.MsgBox("Inncorect");
+            }
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            foreach (DataRow line in Bill.Select())
+            {
+                if (Operators.CompareString(Conversions.ToString(line["Iteam Number"]), TextBox9.Text, false) == 0)
+                {
+                    Bill.Rows.Remove(line);
+                }
+            }
+
+            ShowTotal();
+        }
+
+        private void ShowTotal()
+        {
+            TextBox8.Text = Bill.Compute("Sum(Amount)", "").ToString();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            foreach (DataRow line in Bill.Rows)
+            {
+                Shop.Sold.Rows.Add(TextBox1.Text, TextBox2.Text, line["Iteam Number"], line["Iteam Name"], line["Quantity"], line["Price"]);
+                DataRow iteam = Shop.Stock.Rows.Find(line["Iteam Number"]);
+                iteam["Quantity"] = Conversions.ToDouble(iteam["Quantity"]) - Conversions.ToDouble(line["Quantity"]);
+            }
+
+            Shop.Save();
+            TextBox10.Text = "Saved";
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            PrintDocument1.Print();
+        }
+
+        // Draws the bill: the customer fields, the lines and the total.
+        private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Label[] labels = { Label1, Label6, Label2, Label7, Label8, Label9, Label10 };
+            TextBox[] fields = { TextBox1, TextBox2, TextBox3, TextBox4, TextBox5, TextBox6, TextBox7 };
+            string page = "";
+            for (int i = 0; i < labels.Length; i++)
+            {
+                page += labels[i].Text.Trim() + ": " + fields[i].Text + "\n";
+            }
+
+            page += "\n" + Label12.Text + "\n";
+            foreach (DataRow line in Bill.Rows)
+            {
+                page += string.Join("    ", line.ItemArray) + "\n";
+            }
+
+            page += "\n" + Label13.Text + ": " + TextBox8.Text;
+            e.Graphics.DrawString(page, Font, Brushes.Black, e.MarginBounds.Location);
         }
     }
 }

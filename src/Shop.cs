@@ -62,7 +62,7 @@ namespace Smsproject
             Data.WriteXml(FileName);
         }
 
-        private static void AddIteamColumns(DataTable table, Type number)
+        internal static void AddIteamColumns(DataTable table, Type number)
         {
             table.Columns.Add("Iteam Number");
             table.Columns.Add("Iteam Name");
