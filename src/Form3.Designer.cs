@@ -571,7 +571,14 @@ namespace Smsproject {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
+                System.EventHandler value_event = new System.EventHandler(this.Button5_Click);
+                if ((this._Button5 != null)) {
+                    this._Button5.Click -= value_event;
+                }
                 this._Button5 = value;
+                if ((this._Button5 != null)) {
+                    this._Button5.Click += value_event;
+                }
             }
         }
         internal virtual System.Windows.Forms.Panel Panel2 {
@@ -645,6 +652,11 @@ namespace Smsproject {
         
         private void Button4_Click(object sender, System.EventArgs e) {
             new Form4().Show();
+        }
+        
+        private void Button5_Click(object sender, System.EventArgs e) {
+            System.Windows.Forms.Application.OpenForms["Form2"].Show();
+            this.Close();
         }
         
         private void Button6_Click(object sender, System.EventArgs e) {

@@ -23,10 +23,14 @@ namespace Smsproject
 		private System.Windows.Forms.TextBox _TextBox1;
 		private System.Windows.Forms.Panel _Panel4;
 		private System.Windows.Forms.Label _Label7;
+		private System.Windows.Forms.DataGridView _DataGridView1;
+		private System.Windows.Forms.DataGridView _DataGridView2;
+		private System.Windows.Forms.DataGridView _DataGridView3;
 
 		public Form5()
 		{
 			InitializeComponent();
+			TextBox1.Text = Shop.Sold.Compute("Sum(Amount)", "").ToString();
 		}
 
 		[DebuggerNonUserCode()]
@@ -60,6 +64,9 @@ namespace Smsproject
 			TextBox1 = new System.Windows.Forms.TextBox();
 			Label6 = new System.Windows.Forms.Label();
 			Label7 = new System.Windows.Forms.Label();
+			DataGridView1 = new System.Windows.Forms.DataGridView();
+			DataGridView2 = new System.Windows.Forms.DataGridView();
+			DataGridView3 = new System.Windows.Forms.DataGridView();
 			Panel1.SuspendLayout();
 			SuspendLayout();
 			// 
@@ -94,17 +101,37 @@ namespace Smsproject
 			// 
 			// Panel3
 			// 
+			Panel3.Controls.Add(DataGridView2);
 			Panel3.Location = new System.Drawing.Point(26, 181);
 			Panel3.Name = "Panel3";
 			Panel3.Size = new System.Drawing.Size(591, 111);
 			Panel3.TabIndex = 1;
 			// 
+			// DataGridView2
+			// 
+			DataGridView2.AllowUserToAddRows = false;
+			DataGridView2.DataSource = Shop.Sold;
+			DataGridView2.Dock = System.Windows.Forms.DockStyle.Fill;
+			DataGridView2.Name = "DataGridView2";
+			DataGridView2.ReadOnly = true;
+			DataGridView2.TabIndex = 0;
+			// 
 			// Panel2
 			// 
+			Panel2.Controls.Add(DataGridView1);
 			Panel2.Location = new System.Drawing.Point(180, 35);
 			Panel2.Name = "Panel2";
 			Panel2.Size = new System.Drawing.Size(578, 92);
 			Panel2.TabIndex = 0;
+			// 
+			// DataGridView1
+			// 
+			DataGridView1.AllowUserToAddRows = false;
+			DataGridView1.DataSource = Shop.Stock;
+			DataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+			DataGridView1.Name = "DataGridView1";
+			DataGridView1.ReadOnly = true;
+			DataGridView1.TabIndex = 0;
 			// 
 			// Label5
 			// 
@@ -153,10 +180,20 @@ namespace Smsproject
 			// 
 			// Panel4
 			// 
+			Panel4.Controls.Add(DataGridView3);
 			Panel4.Location = new System.Drawing.Point(180, 334);
 			Panel4.Name = "Panel4";
 			Panel4.Size = new System.Drawing.Size(578, 102);
 			Panel4.TabIndex = 2;
+			// 
+			// DataGridView3
+			// 
+			DataGridView3.AllowUserToAddRows = false;
+			DataGridView3.DataSource = Shop.Orders;
+			DataGridView3.Dock = System.Windows.Forms.DockStyle.Fill;
+			DataGridView3.Name = "DataGridView3";
+			DataGridView3.ReadOnly = true;
+			DataGridView3.TabIndex = 0;
 			// 
 			// TextBox1
 			// 
@@ -215,7 +252,17 @@ namespace Smsproject
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				System.EventHandler obj = Button5_Click;
+				if (_Button5 is object)
+				{
+					_Button5.Click -= obj;
+				}
+
 				_Button5 = value;
+				if (_Button5 is object)
+				{
+					_Button5.Click += obj;
+				}
 			}
 		}
 
@@ -385,6 +432,54 @@ namespace Smsproject
 			{
 				_Label7 = value;
 			}
+		}
+
+		internal virtual System.Windows.Forms.DataGridView DataGridView1
+		{
+			get
+			{
+				return _DataGridView1;
+			}
+
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_DataGridView1 = value;
+			}
+		}
+
+		internal virtual System.Windows.Forms.DataGridView DataGridView2
+		{
+			get
+			{
+				return _DataGridView2;
+			}
+
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_DataGridView2 = value;
+			}
+		}
+
+		internal virtual System.Windows.Forms.DataGridView DataGridView3
+		{
+			get
+			{
+				return _DataGridView3;
+			}
+
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_DataGridView3 = value;
+			}
+		}
+
+		private void Button5_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.Application.OpenForms["Form2"].Show();
+			Close();
 		}
 	}
 }

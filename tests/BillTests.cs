@@ -9,54 +9,23 @@ namespace Smsproject.Tests
 {
     public class BillTests : Screens
     {
-        // Logs in as Worker, adds Pen (10 at 5) and Book (3 at 40) and opens the Bill screen.
-        private static Form4 Bill()
-        {
-            Login("Worker", "Worker", "123456");
-            var worker = Open<Form3>();
-            foreach (var iteam in new[] { new[] { "1", "Pen", "10", "5" }, new[] { "2", "Book", "3", "40" } })
-            {
-                worker.TextBox1.Text = iteam[0];
-                worker.TextBox2.Text = iteam[1];
-                worker.TextBox3.Text = iteam[2];
-                worker.TextBox4.Text = iteam[3];
-                worker.Button1.PerformClick();
-            }
-            worker.Button4.PerformClick();
-            return Open<Form4>();
-        }
-
-        private static void Add(Form4 bill, string number, string quantity)
-        {
-            bill.TextBox9.Text = number;
-            bill.TextBox11.Text = quantity;
-            bill.Button1.PerformClick();
-        }
-
-        private static string[] Lines(Form4 bill)
-        {
-            return bill.DataGridView1.Rows.Cast<System.Windows.Forms.DataGridViewRow>()
-                .Select(row => string.Join(" ", row.Cells.Cast<System.Windows.Forms.DataGridViewCell>().Select(cell => cell.FormattedValue)))
-                .ToArray();
-        }
-
         [Fact]
         public void AddAndDeleteKeepTheLinesAndTheTotal()
         {
             var bill = Bill();
             Add(bill, "1", "2");
             Add(bill, "2", "1");
-            Assert.Equal(new[] { "1 Pen 2 5 10", "2 Book 1 40 40" }, Lines(bill));
+            Assert.Equal(new[] { "1 Pen 2 5 10", "2 Book 1 40 40" }, Rows(bill.DataGridView1));
             Assert.Equal("50", bill.TextBox8.Text);
 
             bill.TextBox9.Text = "1";
             bill.Button3.PerformClick();
-            Assert.Equal(new[] { "2 Book 1 40 40" }, Lines(bill));
+            Assert.Equal(new[] { "2 Book 1 40 40" }, Rows(bill.DataGridView1));
             Assert.Equal("40", bill.TextBox8.Text);
 
             bill.TextBox9.Text = "2";
             bill.Button3.PerformClick();
-            Assert.Empty(Lines(bill));
+            Assert.Empty(Rows(bill.DataGridView1));
             Assert.Equal("", bill.TextBox8.Text);
         }
 
@@ -109,7 +78,7 @@ namespace Smsproject.Tests
             var bill = Bill();
             Assert.Equal(new[] { "Inncorect" }, Answer(() => Add(bill, "9", "1")));
             Assert.Equal(new[] { "Inncorect" }, Answer(() => Add(bill, "1", "two")));
-            Assert.Empty(Lines(bill));
+            Assert.Empty(Rows(bill.DataGridView1));
         }
     }
 }

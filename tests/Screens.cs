@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Smsproject;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -45,6 +44,48 @@ namespace Smsproject.Tests
         protected static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Single(form => form.Visible);
+        }
+
+        protected static Form3 Worker()
+        {
+            Login("Worker", "Worker", "123456");
+            return Open<Form3>();
+        }
+
+        // Fills Iteam Number, Iteam Name, Quantity and Price on the Worker screen.
+        protected static void Fill(Form3 worker, string number, string name, string quantity, string price)
+        {
+            worker.TextBox1.Text = number;
+            worker.TextBox2.Text = name;
+            worker.TextBox3.Text = quantity;
+            worker.TextBox4.Text = price;
+        }
+
+        // Logs in as Worker, adds Pen (10 at 5) and Book (3 at 40) and opens the Bill screen.
+        protected static Form4 Bill()
+        {
+            var worker = Worker();
+            Fill(worker, "1", "Pen", "10", "5");
+            worker.Button1.PerformClick();
+            Fill(worker, "2", "Book", "3", "40");
+            worker.Button1.PerformClick();
+            worker.Button4.PerformClick();
+            return Open<Form4>();
+        }
+
+        protected static void Add(Form4 bill, string number, string quantity)
+        {
+            bill.TextBox9.Text = number;
+            bill.TextBox11.Text = quantity;
+            bill.Button1.PerformClick();
+        }
+
+        // A grid's rows as shown, each row's cells joined by spaces.
+        protected static string[] Rows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>()
+                .Select(row => string.Join(" ", row.Cells.Cast<DataGridViewCell>().Select(cell => cell.FormattedValue)))
+                .ToArray();
         }
 
         // Runs a click and closes each message box it opens; returns their texts.

@@ -5,20 +5,6 @@ namespace Smsproject.Tests
 {
     public class WorkerTests : Screens
     {
-        private static Form3 Worker()
-        {
-            Login("Worker", "Worker", "123456");
-            return Open<Form3>();
-        }
-
-        private static void Fill(Form3 worker, string number, string name, string quantity, string price)
-        {
-            worker.TextBox1.Text = number;
-            worker.TextBox2.Text = name;
-            worker.TextBox3.Text = quantity;
-            worker.TextBox4.Text = price;
-        }
-
         private static string[] Row(System.Data.DataRow row)
         {
             return row.ItemArray.Select(value => value.ToString()).ToArray();
