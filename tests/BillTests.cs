@@ -51,7 +51,8 @@ namespace Smsproject.Tests
         {
             var pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             Directory.CreateDirectory(pdf);
-            var before = Directory.GetFiles(pdf);
+            // Job numbers start again when CUPS does, so a new page may take an old file's name.
+            var start = DateTime.UtcNow;
             var bill = Bill();
             bill.TextBox2.Text = "Asha";
             Add(bill, "2", "1");
@@ -61,7 +62,7 @@ namespace Smsproject.Tests
             for (int wait = 0; wait < 300 && !page.Contains("Total Payment"); wait++)
             {
                 Thread.Sleep(100);
-                foreach (var file in Directory.GetFiles(pdf).Except(before))
+                foreach (var file in Directory.GetFiles(pdf).Where(name => File.GetLastWriteTimeUtc(name) >= start))
                 {
                     var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
                     page = pdftotext.StandardOutput.ReadToEnd();
