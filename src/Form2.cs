@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
@@ -373,7 +374,7 @@ namespace Smsproject
             // If neither role is checked, the click does nothing and shows no message.
             if (RadioButton1.Checked)
             {
-                if (Operators.CompareString(TextBox1.Text, "Admin", false) == 0 & (Information.IsNumeric(TextBox2.Text) && Conversions.ToDouble(TextBox2.Text) == 123456.0))
+                if (string.Equals(TextBox1.Text, ConfigurationManager.AppSettings["AdminName"]) & string.Equals(TextBox2.Text, ConfigurationManager.AppSettings["AdminPassword"]))
                 {
                     new Form5().Show();
                     Hide();
@@ -385,9 +386,9 @@ namespace Smsproject
             }
             else if (RadioButton2.Checked)
             {
-                // Same check as the admin branch: the name is case-sensitive and the password is
-                // compared as a number.
-                if (Operators.CompareString(TextBox1.Text, "Worker", false) == 0 & (Information.IsNumeric(TextBox2.Text) && Conversions.ToDouble(TextBox2.Text) == 123456.0))
+                // Same check as the admin branch: the name and the password are compared as text,
+                // case-sensitive, with the logins set in the program's config file.
+                if (string.Equals(TextBox1.Text, ConfigurationManager.AppSettings["WorkerName"]) & string.Equals(TextBox2.Text, ConfigurationManager.AppSettings["WorkerPassword"]))
                 {
                     new Form3().Show();
                     Hide();

@@ -30,6 +30,8 @@ namespace Smsproject.Tests
             Assert.Equal(new[] { "Inncorect" }, Answer(() => Login("Admin", "Admin", "654321")));
             Assert.Equal(new[] { "Inncorect" }, Answer(() => Login("Admin", "Admin", "abc")));
             Assert.Equal(new[] { "Inncorect" }, Answer(() => Login("Worker", "worker", "123456")));
+            Assert.Equal(new[] { "Inncorect" }, Answer(() => Login("Admin", "Admin", "123456.0")));
+            Assert.Equal(new[] { "Inncorect" }, Answer(() => Login("Worker", "Worker", "0123456")));
             Assert.Empty(Answer(() => Login("", "Admin", "123456")));
 
             Assert.All(Application.OpenForms.Cast<Form>(), form => Assert.IsType<Form2>(form));
