@@ -114,7 +114,7 @@ namespace Smsproject
             RadioButton1.UseVisualStyleBackColor = true;
             
             Label5.AutoSize = true;
-            Label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(Conversions.ToByte("0"))));
+            Label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             Label5.Location = new System.Drawing.Point(51, 73);
             Label5.Name = "Label5";
             Label5.Size = new System.Drawing.Size(96, 29);
@@ -122,20 +122,20 @@ namespace Smsproject
             Label5.Text = "Name :";
             
             Label8.AutoSize = true;
-            Label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(Conversions.ToByte("0"))));
+            Label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             Label8.Location = new System.Drawing.Point(51, 135);
             Label8.Name = "Label8";
             Label8.Size = new System.Drawing.Size(142, 29);
             Label8.TabIndex = 7;
             Label8.Text = "Password :";
             
-            TextBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(Conversions.ToByte("0"))));
+            TextBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             TextBox1.Location = new System.Drawing.Point(205, 73);
             TextBox1.Name = "TextBox1";
             TextBox1.Size = new System.Drawing.Size(216, 34);
             TextBox1.TabIndex = 0;
             
-            TextBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(Conversions.ToByte("0"))));
+            TextBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             TextBox2.Location = new System.Drawing.Point(205, 135);
             TextBox2.Name = "TextBox2";
             TextBox2.PasswordChar = '*';
@@ -150,7 +150,7 @@ namespace Smsproject
             Button1.UseVisualStyleBackColor = true;
             
             Label1.AutoSize = true;
-            Label1.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(Conversions.ToByte("0"))));
+            Label1.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             Label1.Location = new System.Drawing.Point(12, 101);
             Label1.Name = "Label1";
             Label1.Size = new System.Drawing.Size(336, 42);
@@ -158,7 +158,7 @@ namespace Smsproject
             Label1.Text = "Managment Login";
             
             Label3.AutoSize = true;
-            Label3.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(Conversions.ToByte("0"))));
+            Label3.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             Label3.Location = new System.Drawing.Point(306, 9);
             Label3.Name = "Label3";
             Label3.Size = new System.Drawing.Size(185, 42);

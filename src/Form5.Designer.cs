@@ -82,7 +82,7 @@ namespace Smsproject
 			// Label2
 			// 
 			Label2.AutoSize = true;
-			Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			Label2.Location = new System.Drawing.Point(22, 156);
 			Label2.Name = "Label2";
 			Label2.Size = new System.Drawing.Size(171, 22);
@@ -92,7 +92,7 @@ namespace Smsproject
 			// Label1
 			// 
 			Label1.AutoSize = true;
-			Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			Label1.Location = new System.Drawing.Point(176, 10);
 			Label1.Name = "Label1";
 			Label1.Size = new System.Drawing.Size(78, 22);
@@ -136,7 +136,7 @@ namespace Smsproject
 			// Label5
 			// 
 			Label5.AutoSize = true;
-			Label5.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			Label5.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			Label5.Location = new System.Drawing.Point(52, 90);
 			Label5.Name = "Label5";
 			Label5.Size = new System.Drawing.Size(243, 42);
@@ -155,7 +155,7 @@ namespace Smsproject
 			// Label3
 			// 
 			Label3.AutoSize = true;
-			Label3.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			Label3.Font = new System.Drawing.Font("Showcard Gothic", 19.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			Label3.Location = new System.Drawing.Point(7, 21);
 			Label3.Name = "Label3";
 			Label3.Size = new System.Drawing.Size(185, 42);
@@ -205,7 +205,7 @@ namespace Smsproject
 			// Label6
 			// 
 			Label6.AutoSize = true;
-			Label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			Label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			Label6.Location = new System.Drawing.Point(162, 461);
 			Label6.Name = "Label6";
 			Label6.Size = new System.Drawing.Size(131, 22);
@@ -215,7 +215,7 @@ namespace Smsproject
 			// Label7
 			// 
 			Label7.AutoSize = true;
-			Label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			Label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			Label7.Location = new System.Drawing.Point(176, 309);
 			Label7.Name = "Label7";
 			Label7.Size = new System.Drawing.Size(193, 22);
