@@ -470,16 +470,16 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Label3_Click;
+                EventHandler value_Click = Label3_Click;
                 if (_Label3 != null)
                 {
-                    _Label3.Click -= obj;
+                    _Label3.Click -= value_Click;
                 }
 
                 _Label3 = value;
                 if (_Label3 != null)
                 {
-                    _Label3.Click += obj;
+                    _Label3.Click += value_Click;
                 }
             }
         }
@@ -948,16 +948,16 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button1_Click;
+                EventHandler value_Click = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= obj;
+                    _Button1.Click -= value_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += obj;
+                    _Button1.Click += value_Click;
                 }
             }
         }
@@ -976,16 +976,16 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button3_Click;
+                EventHandler value_Click = Button3_Click;
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= obj;
+                    _Button3.Click -= value_Click;
                 }
 
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += obj;
+                    _Button3.Click += value_Click;
                 }
             }
         }
@@ -1022,16 +1022,16 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button2_Click;
+                EventHandler value_Click = Button2_Click;
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= obj;
+                    _Button2.Click -= value_Click;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += obj;
+                    _Button2.Click += value_Click;
                 }
             }
         }
@@ -1050,16 +1050,16 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button4_Click;
+                EventHandler value_Click = Button4_Click;
                 if (_Button4 != null)
                 {
-                    _Button4.Click -= obj;
+                    _Button4.Click -= value_Click;
                 }
 
                 _Button4 = value;
                 if (_Button4 != null)
                 {
-                    _Button4.Click += obj;
+                    _Button4.Click += value_Click;
                 }
             }
         }
@@ -1131,16 +1131,16 @@ namespace Smsproject
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                PrintPageEventHandler obj = PrintDocument1_PrintPage;
+                PrintPageEventHandler value_PrintPage = PrintDocument1_PrintPage;
                 if (_PrintDocument1 != null)
                 {
-                    _PrintDocument1.PrintPage -= obj;
+                    _PrintDocument1.PrintPage -= value_PrintPage;
                 }
 
                 _PrintDocument1 = value;
                 if (_PrintDocument1 != null)
                 {
-                    _PrintDocument1.PrintPage += obj;
+                    _PrintDocument1.PrintPage += value_PrintPage;
                 }
             }
         }

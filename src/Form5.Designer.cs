@@ -252,16 +252,16 @@ namespace Smsproject
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler obj = Button5_Click;
+				System.EventHandler value_Click = Button5_Click;
 				if (_Button5 is object)
 				{
-					_Button5.Click -= obj;
+					_Button5.Click -= value_Click;
 				}
 
 				_Button5 = value;
 				if (_Button5 is object)
 				{
-					_Button5.Click += obj;
+					_Button5.Click += value_Click;
 				}
 			}
 		}
